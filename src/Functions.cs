@@ -325,4 +325,97 @@ bool inversefft)
             return a;
         }
     }
+
+    //Функции сигнала и фильтров
+    public class Functions
+    {
+        public delegate double Function(double x);
+
+        //Длительность импульса
+        public static double Tau = 10;
+        //Ширина фильтра и порядок супергауссова фильтра
+        public static double window = 400;
+        public static int gauss_parameter_m = 1;
+
+        //Амплитуда импульса и уровни шумов
+        static double Amplitude = 10;
+        static double Noise1 = 1;
+        static double Noise2 = 2;
+
+        //Гауссов импульс
+        public static double ksi(double t)
+        {
+            return Amplitude * Math.Exp(-(t / Tau) * (t / Tau));
+        }
+
+        //Импульс с шумом 1, с шумом 2 и с обоими шумами
+        public static double ksi_WhiteSh(double t)
+        {
+            return ksi(t) + Noise1 * WhiteNoise(t, 1);
+        }
+        public static double ksi_WhiteSh2(double t)
+        {
+            return ksi(t) + Noise2 * WhiteNoise(t, 2);
+        }
+        public static double ksi_WhiteSh3(double t)
+        {
+            return ksi_WhiteSh(t) + Noise2 * WhiteNoise(t, 2);
+        }
+
+        //Белый шум от -1 до 1: одно и то же t даёт одно и то же значение,
+        //поэтому все панели показывают один сигнал
+        static double WhiteNoise(double t, int number)
+        {
+            uint h = unchecked((uint)(long)Math.Round(t * 1000) * 2654435761u + (uint)number * 40503u);
+            h ^= h >> 16;
+            h = unchecked(h * 0x7feb352du);
+            h ^= h >> 15;
+            h = unchecked(h * 0x846ca68bu);
+            h ^= h >> 16;
+            return 2.0 * h / uint.MaxValue - 1;
+        }
+
+        //Прямоугольный фильтр
+        public static double H_P(double x)
+        {
+            if (Math.Abs(x) <= window)
+                return 1;
+            return 0;
+        }
+
+        //Супергауссов фильтр порядка m
+        public static double H_Gauss(double x)
+        {
+            return Math.Exp(-Math.Pow(Math.Abs(x) / window, 2 * gauss_parameter_m));
+        }
+    }
+
+    //Вектор отсчётов функции
+    public class VectorFunc
+    {
+        public double[] vect;
+        double pace;
+
+        //Отсчёты функции f в точках t = (i - n/2)·pace
+        public VectorFunc(Functions.Function f, int n, double pace)
+        {
+            this.pace = pace;
+            vect = new double[n];
+            for (int i = 0; i < n; i++)
+                vect[i] = f((i - n / 2) * pace);
+        }
+        //Нулевой вектор
+        public VectorFunc(int n, double pace)
+        {
+            this.pace = pace;
+            vect = new double[n];
+        }
+
+        //Умножает i-й элемент на f(i·pace)
+        public void MultiplyFunc(Functions.Function f)
+        {
+            for (int i = 0; i < vect.Length; i++)
+                vect[i] *= f(i * pace);
+        }
+    }
 }

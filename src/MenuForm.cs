@@ -6,6 +6,9 @@ namespace Spectral_Filtration
     {
         public MenuForm()
         {
+            // Флаг ставит TitalForm перед созданием меню
+            if (Global.MakeCalculations)
+                MakeAllCalculations();
             InitializeComponent();
         }
 
