@@ -16,14 +16,6 @@ namespace Spectral_Filtration.Tests
             return v;
         }
 
-        static double Deviation(double[] a, double[] b)
-        {
-            double s = 0;
-            for (int i = 0; i < a.Length; i++)
-                s += (a[i] - b[i]) * (a[i] - b[i]);
-            return Math.Sqrt(s / a.Length);
-        }
-
         // Цепочка panel_ReImageNoise формы DemonstrationForm3 для значения ползунка
         static ImageProcessor RebuildPicture(int noise, int value)
         {
@@ -51,7 +43,7 @@ namespace Spectral_Filtration.Tests
                 Assert.Equal(1.0, Global.im1.Image[N][N], 12);
                 // без окна прямое и обратное преобразования возвращают пучок
                 Assert.Equal(Global.im1.Image[N][N + 20], Global.im3.Image[N][N + 20], 9);
-                Assert.Equal(Row(Global.signal2dP, 480, 64), Row(Global.signal2d, 480, 64), new DoubleComparer());
+                Assert.True(PulseTests.Rms(Row(Global.signal2dP, 480, 64), Row(Global.signal2d, 480, 64)) < 1e-9);
 
                 foreach (string step in new[] { "button_FFT1", "button_FFT2", "button_Filter", "button_IFFT2" })
                     ScreensTests.Click(form, step);
@@ -60,13 +52,13 @@ namespace Spectral_Filtration.Tests
                 Assert.True(slider.Visible);
 
                 double[] clean = Row(Global.signal2dP, 480, 64);
-                double noisy = Deviation(Row(Global.signal2dP_Noise, 480, 64), clean);
+                double noisy = PulseTests.Rms(Row(Global.signal2dP_Noise, 480, 64), clean);
                 slider.Value = 120;
                 using (Bitmap bmp = new Bitmap(panel.Width, panel.Height))
                 {
                     panel.DrawToBitmap(bmp, new Rectangle(Point.Empty, panel.Size));
                 }
-                double filtered = Deviation(Row(Global.signal2d_Noise, 480, 64), clean);
+                double filtered = PulseTests.Rms(Row(Global.signal2d_Noise, 480, 64), clean);
                 slider.Value = 5;
                 using (Bitmap bmp = new Bitmap(panel.Width, panel.Height))
                 {
@@ -76,8 +68,8 @@ namespace Spectral_Filtration.Tests
 
                 // окно ползунка убирает шум, а узкое окно расплывает пучок
                 Assert.True(filtered < noisy / 3, filtered + " vs " + noisy);
-                Assert.True(narrow > 0.5 * Global.signal2d_Noise.Vect.vect[Furie.Num / 2]);
                 Assert.True(clean[52] < 0.1);
+                Assert.True(narrow > 0.5 * Global.signal2d_Noise.Vect.vect[Furie.Num / 2]);
 
                 ScreensTests.Click(form, "button_Back");
                 Assert.True(menu.Visible);
@@ -187,19 +179,6 @@ namespace Spectral_Filtration.Tests
             b.LoadGauss(ImageProcessor.NOISE);
             Assert.Equal(a.Image[N], b.Image[N]);
             Assert.NotEqual(1.0, a.Image[N][N]);
-        }
-
-        class DoubleComparer : System.Collections.Generic.IEqualityComparer<double>
-        {
-            public bool Equals(double x, double y)
-            {
-                return Math.Abs(x - y) < 1e-9;
-            }
-
-            public int GetHashCode(double x)
-            {
-                return 0;
-            }
         }
     }
 }

@@ -25,7 +25,7 @@ namespace Spectral_Filtration.Tests
             return v.Count(x => x > half);
         }
 
-        static double Rms(double[] a, double[] b)
+        internal static double Rms(double[] a, double[] b)
         {
             return Math.Sqrt(a.Select((x, i) => (x - b[i]) * (x - b[i])).Average());
         }
@@ -33,6 +33,7 @@ namespace Spectral_Filtration.Tests
         [Fact]
         public void PulseDemoPaintsBothChains()
         {
+            Global.MakeCalculations = false;
             using (MenuForm menu = new MenuForm())
             {
                 menu.Show();
