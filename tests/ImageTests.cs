@@ -16,6 +16,16 @@ namespace Spectral_Filtration.Tests
             return v;
         }
 
+        // Сумма действительных частей всех ячеек: нулевая частота прямого преобразования
+        internal static double Sum(ImageProcessor im)
+        {
+            double sum = 0;
+            for (int r = 0; r < N; r++)
+                for (int c = 0; c < N; c++)
+                    sum += im.Image[2 * r][2 * c];
+            return sum;
+        }
+
         // Цепочка panel_ReImageNoise формы DemonstrationForm3 для значения ползунка
         static ImageProcessor RebuildPicture(int noise, int value)
         {
@@ -108,12 +118,9 @@ namespace Spectral_Filtration.Tests
             ImageProcessor im = new ImageProcessor();
             im.LoadGauss(ImageProcessor.NOISE);
             double[][] image = new double[2 * N][];
-            double sum = 0;
+            double sum = Sum(im);
             for (int r = 0; r < 2 * N; r++)
                 image[r] = (double[])im.Image[r].Clone();
-            for (int r = 0; r < N; r++)
-                for (int c = 0; c < N; c++)
-                    sum += image[2 * r][2 * c];
 
             im.FFT(ImageProcessor.RIGHT);
             Assert.Equal(sum, im.Image[0][0], 6);

@@ -114,10 +114,7 @@ namespace Spectral_Filtration.Tests
         {
             ImageProcessor beam = new ImageProcessor();
             beam.LoadGauss(ImageProcessor.NONOISE);
-            double sum = 0;
-            for (int r = 0; r < ImageProcessor.DimImage; r++)
-                for (int c = 0; c < ImageProcessor.DimImage; c++)
-                    sum += beam.Image[2 * r][2 * c];
+            double sum = ImageTests.Sum(beam);
 
             Global.MakeCalculations = false;
             Global.im2 = new ImageProcessor();
