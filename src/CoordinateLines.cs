@@ -93,7 +93,11 @@ namespace Spectral_Filtration
             DrawArrow(e, p3, p4, TypeArrow.Up, ColorsOfLines.Black);
 
             // The label goes near the bottom-right corner, not at the axis height.
-            e.Graphics.DrawString("t", new System.Drawing.Font("Arial", 14), new SolidBrush(Color.Black), new Point(W - 10, H - 20));
+            using (Font font = new Font("Arial", 14))
+            using (SolidBrush brush = new SolidBrush(Color.Black))
+            {
+                e.Graphics.DrawString("t", font, brush, new Point(W - 10, H - 20));
+            }
         }
         public static void DrawCoordianteLinesForSignal2D(PaintEventArgs e, int W, int H)//для двумерного сигнала
         {
@@ -117,7 +121,11 @@ namespace Spectral_Filtration
             DrawArrow(e, p1, p2, TypeArrow.Right, ColorsOfLines.Black);
             DrawArrow(e, p3, p4, TypeArrow.Up, ColorsOfLines.Black);
 
-            e.Graphics.DrawString("f", new System.Drawing.Font("Arial", 14), new SolidBrush(Color.Black), new Point(W - 10, H - 20));
+            using (Font font = new Font("Arial", 14))
+            using (SolidBrush brush = new SolidBrush(Color.Black))
+            {
+                e.Graphics.DrawString("f", font, brush, new Point(W - 10, H - 20));
+            }
         }
 
         //Метод рисования простых стрелок графиков, по вектору создает либо X или Y-образную стрелку

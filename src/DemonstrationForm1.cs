@@ -293,6 +293,8 @@ namespace Spectral_Filtration
             {
                 Global.flagforspec = false;
                 Functions.gauss_parameter_m = 1;
+                trackBar.Minimum = ConstantsForGraphics.FilterValueMin(TypeFilter.Gauss);
+                trackBar.Maximum = ConstantsForGraphics.FilterValueMax(TypeFilter.Gauss);
                 Functions.window = (float)trackBar.Value;
                 radioButton_m1.Checked = true;
                 panel_reconstructed_signal_noise.Refresh();

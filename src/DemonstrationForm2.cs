@@ -239,6 +239,8 @@ namespace Spectral_Filtration
             ConstantsForGraphics.CircleQuadM = trackBar1.Value * Global.im5.pace; //Кодовое значение указывает радиус фильтра
             panel_SpectrNoise.Refresh();    //Обновить панель
             panel_PieSp.Refresh();      //Обновить панель
+            panel_ReImageNoise.Refresh();   //Пересчитать восстановленный пучок
+            panel_PieNoiseReIm.Refresh();
             // Functions.window keeps the raw slider value, unscaled by pace.
             Functions.window = trackBar1.Value; //Обновление значения радиуса фильтра
         }

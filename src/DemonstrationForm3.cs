@@ -72,6 +72,7 @@ namespace Spectral_Filtration
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
            panel_SpectrNoise.Refresh();
+           panel_ReImageNoise.Refresh();
            Functions.window = trackBar1.Value;
         }
 

@@ -59,7 +59,10 @@ namespace Spectral_Filtration
                 ((int)((523 - n / 2) * ConstantsForGraphics.Mx * f.Pace + W / 2), (int)(H * 0.83) - 3);
             Point p2 = new Point
                ((int)((523 - n / 2) * ConstantsForGraphics.Mx * f.Pace + W / 2), (int)(H * 0.83) + 3);
-            e.Graphics.DrawLine(new Pen(Color.Black, 3), p1, p2);
+            using (Pen tick = new Pen(Color.Black, 3))
+            {
+                e.Graphics.DrawLine(tick, p1, p2);
+            }
         }
 
         /// <summary>
@@ -224,7 +227,10 @@ namespace Spectral_Filtration
               ((int)(100 * ConstantsForGraphics.MX * f.Pace + W / 2), (int)(H * 0.86) - 3);
             Point p2 = new Point
                ((int)(100 * ConstantsForGraphics.MX * f.Pace + W / 2), (int)(H * 0.86) + 3);
-            e.Graphics.DrawLine(new Pen(Color.Black, 3), p1, p2);
+            using (Pen tick = new Pen(Color.Black, 3))
+            {
+                e.Graphics.DrawLine(tick, p1, p2);
+            }
         }
 
         public static void DrawFunctionSpectrum2(PaintEventArgs e, Furie f, int H, int W, TypeFilter type)
@@ -420,15 +426,17 @@ namespace Spectral_Filtration
             int H = 0;
             im.FindMax();
             double coeff2 = 1.0 / im.max;
+            double tempvalue;
             Color col = Color.FromArgb(0, 0, 0); ;
-            // The window starts at N/2 - 128 and is 512 cells wide, one pixel per cell. The signed
-            // value is used, so negative samples produce wrapped byte values.
+            // The window starts at N/2 - 128 and is 512 cells wide, one pixel per cell. Negative
+            // samples are drawn black.
             for (int i = N / 2 - 128; i < N / 2 + 512 - 128; i += 1)
             {
                 for (int j = N / 2 - 128; j < N / 2 + 512 - 128; j += 1)
                 {
-                    col = Color.FromArgb((byte)(im.Image[j * 2][i * 2] * coeff2 * 255), (byte)(im.Image[j * 2][i * 2] * coeff2 * 255),
-                                        (byte)(im.Image[j * 2][i * 2] * coeff2 * 255));
+                    tempvalue = Math.Max(0, im.Image[j * 2][i * 2]);
+                    col = Color.FromArgb((byte)(tempvalue * coeff2 * 255), (byte)(tempvalue * coeff2 * 255),
+                                        (byte)(tempvalue * coeff2 * 255));
                     using (SolidBrush brush = new SolidBrush(col))
                     {
                         e.Graphics.FillRectangle(brush, W, H, 1, 1);
