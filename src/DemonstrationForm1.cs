@@ -1454,65 +1454,47 @@ namespace Spectral_Filtration
 
         private void panel_Arrow12_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_Arrow12, ActiveArrow);
+            Arrows.LineActive(e, panel_Arrow12, Arrows.ActiveArrow);
         }
 
         private void panel_Arrow34_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_Arrow34, ActiveArrow);
+            Arrows.LineActive(e, panel_Arrow34, Arrows.ActiveArrow);
         }
 
         private void panel_Arrow56_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_Arrow56, ActiveArrow);
+            Arrows.LineActive(e, panel_Arrow56, Arrows.ActiveArrow);
         }
 
         private void panel_Arrow78_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_Arrow78, ActiveArrow);
+            Arrows.LineActive(e, panel_Arrow78, Arrows.ActiveArrow);
         }
 
         private void panel_NArrow12_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_NArrow12, ActiveArrow);
+            Arrows.LineActive(e, panel_NArrow12, Arrows.ActiveArrow);
         }
 
         private void panel_NArrow34_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_NArrow34, ActiveArrow);
+            Arrows.LineActive(e, panel_NArrow34, Arrows.ActiveArrow);
         }
 
         private void panel_NArrow56_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_NArrow56, ActiveArrow);
+            Arrows.LineActive(e, panel_NArrow56, Arrows.ActiveArrow);
         }
 
         private void panel_NArrow78_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_NArrow78, ActiveArrow);
+            Arrows.LineActive(e, panel_NArrow78, Arrows.ActiveArrow);
         }
 
         private void panel_NArrow910_Paint(object sender, PaintEventArgs e)
         {
-            Pen ActiveArrow;
-            ActiveArrow = Arrows.ActiveArrow;
-            Arrows.LineActive(e, panel_NArrow910, ActiveArrow);
+            Arrows.LineActive(e, panel_NArrow910, Arrows.ActiveArrow);
         }
         #endregion
         #endregion
