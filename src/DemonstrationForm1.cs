@@ -171,7 +171,7 @@ namespace Spectral_Filtration
         /// </summary>
         private void checkBox_Noise1_CheckedChanged(object sender, EventArgs e)
         {
-            Functions.window = (float)trackBar.Value;
+            Functions.window = trackBar.Value;
             if (checkBox_Noise1.Checked == true || checkBox_Noise2.Checked == true) Global.flagforspec = false;
             else Global.flagforspec = true;
             panel_signal_noise.Refresh();
@@ -181,7 +181,7 @@ namespace Spectral_Filtration
 
         private void checkBox_Noise2_CheckedChanged(object sender, EventArgs e)
         {
-            Functions.window = (float)trackBar.Value;
+            Functions.window = trackBar.Value;
             if (checkBox_Noise1.Checked == true || checkBox_Noise2.Checked == true) Global.flagforspec = false;
             else Global.flagforspec = true;
             panel_signal_noise.Refresh();
@@ -256,7 +256,7 @@ namespace Spectral_Filtration
         /// </summary>
         private void trackBar_Scroll(object sender, EventArgs e)
         {
-            Functions.window = (float)trackBar.Value;
+            Functions.window = trackBar.Value;
             panel_Filter.Refresh();
             panel_reconstructed_signal_noise.Refresh();
         }
@@ -273,13 +273,13 @@ namespace Spectral_Filtration
                 Global.flagforspec = false;
                 trackBar.Minimum = ConstantsForGraphics.FilterValueMin(TypeFilter.Quad);
                 trackBar.Maximum = ConstantsForGraphics.FilterValueMax(TypeFilter.Quad);
-                Functions.window = (float)trackBar.Value;
+                Functions.window = trackBar.Value;
                 groupBox2.Visible = false;
                 panel_reconstructed_signal_noise.Refresh();
             }
             if (checkBox_Noise1.Checked == true || checkBox_Noise2.Checked == true) Global.flagforspec = false;
             else Global.flagforspec = true;
-            Functions.window = (float)trackBar.Value;
+            Functions.window = trackBar.Value;
             panel_Filter.Refresh();
         }
 
@@ -295,7 +295,7 @@ namespace Spectral_Filtration
                 Functions.gauss_parameter_m = 1;
                 trackBar.Minimum = ConstantsForGraphics.FilterValueMin(TypeFilter.Gauss);
                 trackBar.Maximum = ConstantsForGraphics.FilterValueMax(TypeFilter.Gauss);
-                Functions.window = (float)trackBar.Value;
+                Functions.window = trackBar.Value;
                 radioButton_m1.Checked = true;
                 panel_reconstructed_signal_noise.Refresh();
             }
@@ -303,7 +303,7 @@ namespace Spectral_Filtration
             // box is checked, whatever the filter is.
             if (checkBox_Noise1.Checked == true || checkBox_Noise2.Checked == true) Global.flagforspec = false;
             else Global.flagforspec = true;
-            Functions.window = (float)trackBar.Value;
+            Functions.window = trackBar.Value;
             panel_Filter.Refresh();
         }
 
@@ -316,7 +316,7 @@ namespace Spectral_Filtration
             if (radioButton_m1.Checked == true)
             {
                 Functions.gauss_parameter_m = 1;
-                Functions.window = (float)trackBar.Value;
+                Functions.window = trackBar.Value;
                 panel_Filter.Refresh();
                 panel_reconstructed_signal_noise.Refresh();
             }
@@ -327,7 +327,7 @@ namespace Spectral_Filtration
             if (radioButton_m2.Checked == true)
             {
                 Functions.gauss_parameter_m = 2;
-                Functions.window = (float)trackBar.Value;
+                Functions.window = trackBar.Value;
                 panel_Filter.Refresh();
                 panel_reconstructed_signal_noise.Refresh();
             }
@@ -338,7 +338,7 @@ namespace Spectral_Filtration
             if (radioButton_m4.Checked == true)
             {
                 Functions.gauss_parameter_m = 4;
-                Functions.window = (float)trackBar.Value;
+                Functions.window = trackBar.Value;
                 panel_Filter.Refresh();
                 panel_reconstructed_signal_noise.Refresh();
             }
@@ -349,7 +349,7 @@ namespace Spectral_Filtration
             if (radioButton_m8.Checked == true)
             {
                 Functions.gauss_parameter_m = 8;
-                Functions.window = (float)trackBar.Value;
+                Functions.window = trackBar.Value;
                 panel_Filter.Refresh();
                 panel_reconstructed_signal_noise.Refresh();
             }
@@ -505,19 +505,18 @@ namespace Spectral_Filtration
                 // window of 400, the same width as the fixed reference. The same value gives a
                 // Gauss window of 100. panel_Filter_Paint uses the same factors of 8 and 2 so that
                 // its overlay matches this curve.
-                window = (trackBar.Value) * 8;
+                window = trackBar.Value * 8;
                 f.Make_Window(Furie.QUAD, window);
             }
             if (radioButton2.Checked == true)
             {
-                window = (trackBar.Value) * 2;
+                window = trackBar.Value * 2;
                 f.Make_Window(Furie.GAUSS, window);
             }
             f.FFT(Furie.INVERSE);
             Graphics.DrawFunctionSignal(e, f, panel_reconstructed_signal_noise.Height, panel_reconstructed_signal_noise.Width, TypeGraphics.SignalWithNoise);
             // The reference curve ignores the track bar and the noise boxes.
             window = 400;
-            f1 = new Furie();
             f1 = new Furie(Functions.ksi);
             f1.FFT(Furie.RIGHT);
             f1.Make_Window(Furie.QUAD, window);
@@ -543,8 +542,7 @@ namespace Spectral_Filtration
             // drawn over the filter shape.
             if (checkBox3.Checked == true)
             {
-                window = (trackBar.Value) * 8;
-                    f = new Furie(Functions.ksi);
+                window = trackBar.Value * 8;
                 if (checkBox_Noise2.Checked == true && checkBox_Noise1.Checked == true) f = new Furie(Functions.ksi_WhiteSh3);
                 else
                     if (checkBox_Noise1.Checked == true) f = new Furie(Functions.ksi_WhiteSh);
@@ -571,8 +569,7 @@ namespace Spectral_Filtration
             {
                 // The factor of 2 here must match the Gauss branch of
                 // panel_reconstructed_signal_noise_Paint.
-                window = (trackBar.Value) * 2;
-                    f = new Furie(Functions.ksi);
+                window = trackBar.Value * 2;
                 if (checkBox_Noise2.Checked == true && checkBox_Noise1.Checked == true) f = new Furie(Functions.ksi_WhiteSh3);
                 else
                     if (checkBox_Noise1.Checked == true) f = new Furie(Functions.ksi_WhiteSh);
