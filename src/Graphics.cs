@@ -383,8 +383,6 @@ namespace Spectral_Filtration
         public static void DrawSignal2D(PaintEventArgs e, ImageProcessor im)
         {
             int point = ConstantsForGraphics.point;
-            // The constant is overridden, so each cell is always 4 px.
-            point = 4;
             int N = ImageProcessor.DimImage;
 
             int W = 0;
@@ -395,7 +393,7 @@ namespace Spectral_Filtration
             // infinite factor.
             double coeff2 = 1.0 / im.max;
             double tempvalue;
-            System.Drawing.Color col = Color.FromArgb(0, 0, 0);
+            Color col = Color.FromArgb(0, 0, 0);
             // The window covers 512 rows and columns starting at N/2 - 32. The image is read at
             // doubled indices, so it needs at least 2*(N/2 + 480) rows. Each cell is drawn as a 4
             // px square, so the output spans 2048 px.
@@ -427,7 +425,7 @@ namespace Spectral_Filtration
             im.FindMax();
             double coeff2 = 1.0 / im.max;
             double tempvalue;
-            Color col = Color.FromArgb(0, 0, 0); ;
+            Color col = Color.FromArgb(0, 0, 0);
             // The window starts at N/2 - 128 and is 512 cells wide, one pixel per cell. Negative
             // samples are drawn black.
             for (int i = N / 2 - 128; i < N / 2 + 512 - 128; i += 1)
@@ -451,20 +449,16 @@ namespace Spectral_Filtration
         //Метод, отрисовывающий спектр сигнала в полутоновом домене
         public static void DrawSpectr2D(PaintEventArgs e, ImageProcessor im)
         {
-            int point = ConstantsForGraphics.point;
-            // The constant is overridden, so cells are always 2 px.
-            point = 2;
+            int point = 2;
             int N = ImageProcessor.DimImage;
 
-            int W = 128;
-            int H = 128;
             im.FindMax();
             double coeff2 = 1.0 / im.max;
             double tempvalue1;
             double tempvalue2;
             double tempvalue3;
             double tempvalue4;
-            System.Drawing.Color col = Color.FromArgb(0, 0, 0);
+            Color col = Color.FromArgb(0, 0, 0);
             // Each sample from the four corners of the array, (j,i), (j,N-1-i), (N-1-j,i) and
             // (N-1-j,N-1-i), is drawn into one quadrant around (128,128). This moves the zero
             // frequency to the centre. With N/16 steps of 2 px, each quadrant spans N/8 px.
@@ -500,23 +494,15 @@ namespace Spectral_Filtration
                     {
                         e.Graphics.FillRectangle(brush, 128 - j * point, 128 - i * point, point, point);
                     }
-                    // W and H are updated but never read, because positions come from i and j
-                    // directly.
-                    W += point;
                 }
-                H += point;
-                W = 128;
             }
         }
 
         public static void DrawImageSp2D(PaintEventArgs e, ImageProcessor im)
         {
-            int point = ConstantsForGraphics.point;
-            point = 1;
+            int point = 1;
             int N = ImageProcessor.DimImage;
 
-            int W = 128;
-            int H = 128;
             im.FindMax();
             // Magnitudes are scaled to 230 times the maximum instead of 1. Only values near zero
             // stay inside coeff's rising part, so most cells come out dark or wrapped.
@@ -525,8 +511,8 @@ namespace Spectral_Filtration
             double tempvalue2;
             double tempvalue3;
             double tempvalue4;
-            System.Drawing.Color col = Color.FromArgb(0, 0, 0);
-            System.Drawing.Color col1 = Color.YellowGreen;
+            Color col = Color.FromArgb(0, 0, 0);
+            Color col1 = Color.YellowGreen;
 
             for (int i = 0; i < N / (8 * point); ++i)
             {
@@ -570,22 +556,18 @@ namespace Spectral_Filtration
                     {
                         e.Graphics.FillRectangle(brush, 128 - j * point, 128 - i * point, point, point);
                     }
-                    W += point;
                 }
-                H += point;
-                W = 128;
             }
         }
         public static void DrawImageSp2D2(PaintEventArgs e, ImageProcessor im)
         {
-            int point = ConstantsForGraphics.point;
-            point = 1;
+            int point = 1;
             int N = ImageProcessor.DimImage;
 
             im.FindMax();
             double coeff2 = 1.0 / im.max;
             
-            System.Drawing.Color col = Color.FromArgb(0, 0, 0);
+            Color col = Color.FromArgb(0, 0, 0);
 
             for (int i = 0; i < N / (8 * point); ++i)
             {
