@@ -27,8 +27,8 @@ namespace Spectral_Filtration
         {
             // The coordinates are local to the panel, so the arrow spans its full width at
             // mid-height. This suits drawing inside the panel's own Paint handler.
-            System.Drawing.Point p1 = new System.Drawing.Point(0, panel.Height/2);
-            System.Drawing.Point p2 = new System.Drawing.Point(panel.Width, panel.Height/2);
+            Point p1 = new Point(0, panel.Height/2);
+            Point p2 = new Point(panel.Width, panel.Height/2);
             DrawArrow(e, pen, p1, p2);
         }
 
@@ -42,9 +42,9 @@ namespace Spectral_Filtration
         {
             // These coordinates use the panel's Location, so they are in the parent's space. This
             // method is only right when the drawing happens on the panel's container.
-            System.Drawing.Point p1 = new System.Drawing.Point 
+            Point p1 = new Point 
                 (panel.Location.X, panel.Location.Y+panel.Size.Height/2);
-            System.Drawing.Point p2 = new System.Drawing.Point
+            Point p2 = new Point
                 (panel.Location.X + panel.Size.Width, panel.Location.Y+panel.Size.Height/2);
             DrawArrow(e, pen, p1, p2);
         }
@@ -56,7 +56,7 @@ namespace Spectral_Filtration
         /// <param name="pen">объект Pen, определяющий начертание стрелки</param>
         /// <param name="p1">координаты начала стрелки</param>
         /// <param name="p2">координаты конца стрелки</param>
-        public static void DrawArrow(PaintEventArgs e, Pen pen, System.Drawing.Point p1, System.Drawing.Point p2)
+        public static void DrawArrow(PaintEventArgs e, Pen pen, Point p1, Point p2)
         {
             int length = 10;
             int height = 5;
@@ -75,7 +75,7 @@ namespace Spectral_Filtration
         /// <param name="direction">направление стрелки: 1 - вверх, 2 - вправо</param>
         /// <param name="length">длина "грота"</param>
         /// <param name="height">ширина "грота"</param>
-        public static void Arrow(PaintEventArgs e, System.Drawing.Point p, Pen pen, 
+        public static void Arrow(PaintEventArgs e, Point p, Pen pen, 
             int direction, int length, int height)
         {
             // The head is two strokes back from the tip. Direction 1 opens downward for an upward
@@ -84,17 +84,17 @@ namespace Spectral_Filtration
             if(direction == 1)
             {
                 e.Graphics.DrawLine
-                    (pen, p, new System.Drawing.Point(p.X - height, p.Y + length));
+                    (pen, p, new Point(p.X - height, p.Y + length));
                 e.Graphics.DrawLine
-                    (pen, p, new System.Drawing.Point(p.X + height, p.Y + length));
+                    (pen, p, new Point(p.X + height, p.Y + length));
             }
             
             else if(direction == 2)
             {
                 e.Graphics.DrawLine
-                   (pen, p, new System.Drawing.Point(p.X- length, p.Y - height));
+                   (pen, p, new Point(p.X- length, p.Y - height));
                 e.Graphics.DrawLine
-                    (pen, p, new System.Drawing.Point(p.X-length, p.Y + height));
+                    (pen, p, new Point(p.X-length, p.Y + height));
             }
         }
     }
