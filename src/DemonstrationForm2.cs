@@ -57,8 +57,8 @@ namespace Spectral_Filtration
             else Obj.LoadGauss(ImageProcessor.NONOISE); //Сигнальное изображение без шума
             Obj.FFT(ImageProcessor.RIGHT);  //Выполнение преобразования Фурье
             // Filter size is trackBar1.Value scaled by pace and divided by
-            // ConstantsForGraphics.point; integer division truncates, e.g. Value 120, pace 2,
-            // point 100 gives 2.
+            // ConstantsForGraphics.point; integer division truncates, e.g. Value 121, pace 2,
+            // point 4 gives 60.
             Obj.Make_Window(ImageProcessor.QUAD,trackBar1.Value * Obj.pace /q); //Создание фильтра на спектральном изображении
             Obj.FFT(ImageProcessor.INVERSE);    //Выполнение обратного преобразования Фурье (обратное преобразование)
             // Writes the shared profile vector that panel_PieNoiseReIm_Paint draws, so the noisy
@@ -76,9 +76,8 @@ namespace Spectral_Filtration
                 TypeCoordinateLines.Signal2D);
         }
 
-        private void panel1_Paint(object sender, PaintEventArgs e)
+        private void panel_Pie_Paint(object sender, PaintEventArgs e)
         {   //Исходная зависимость изображения с шумом
-            // This handler is attached to panel_Pie, the profile under the noisy source image.
             if (Noise.CheckState == CheckState.Checked)
                 Graphics.DrawFunctionSignal2D(e, Global.signal2dP_Noise, panel_Pie.Height, panel_Pie.Width);
             else
@@ -550,7 +549,7 @@ namespace Spectral_Filtration
             this.panel_Pie.Name = "panel_Pie";
             this.panel_Pie.Size = new System.Drawing.Size(256, 66);
             this.panel_Pie.TabIndex = 80;
-            this.panel_Pie.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
+            this.panel_Pie.Paint += new System.Windows.Forms.PaintEventHandler(this.panel_Pie_Paint);
             // 
             // richTextBox1
             // 
