@@ -22,8 +22,8 @@ namespace Spectral_Filtration
         public static double GaussX = .5;
         public static double GaussY = 103;
 
-        public static double HSGuadX = .25;
-        public static double HSGuadY = .56;
+        public static double HSQuadX = .25;
+        public static double HSQuadY = .56;
         public static double HSGaussX = .25;
         public static double HSGaussY = .56;
 

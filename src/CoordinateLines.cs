@@ -72,14 +72,14 @@ namespace Spectral_Filtration
         {
             // Each type is tested on its own, so a value outside the enum draws nothing.
             if (type == TypeCoordinateLines.Signal)//...для сигнала
-                DrawCoordianteLinesForSignal(e, W, H);
+                DrawCoordinateLinesForSignal(e, W, H);
             if (type == TypeCoordinateLines.Spectr)//...для спектра
                 DrawCoordinateLinesForSpectr(e, W, H);
             if (type == TypeCoordinateLines.Signal2D)//...для двумерного сигнала
-                DrawCoordianteLinesForSignal2D(e, W, H);
+                DrawCoordinateLinesForSignal2D(e, W, H);
         }
         //Описание каждого из типов рисования координатных осей
-        public static void DrawCoordianteLinesForSignal(PaintEventArgs e, int W, int H)//для сигнала
+        public static void DrawCoordinateLinesForSignal(PaintEventArgs e, int W, int H)//для сигнала
         {
             // The horizontal axis sits at 83% of the height, truncated: for H = 300 it runs along
             // y = 249. The vertical axis goes from bottom to top so that its head lands at the
@@ -99,7 +99,7 @@ namespace Spectral_Filtration
                 e.Graphics.DrawString("t", font, brush, new Point(W - 10, H - 20));
             }
         }
-        public static void DrawCoordianteLinesForSignal2D(PaintEventArgs e, int W, int H)//для двумерного сигнала
+        public static void DrawCoordinateLinesForSignal2D(PaintEventArgs e, int W, int H)//для двумерного сигнала
         {
             // The two-dimensional plot puts the horizontal axis at 90% of the height, draws in
             // white and adds no label.

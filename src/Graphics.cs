@@ -241,8 +241,8 @@ namespace Spectral_Filtration
             double coeffy=0;
             if (type == TypeFilter.Quad)
             {
-                coeffx = ConstantsForGraphics.HSGuadX;
-                coeffy = ConstantsForGraphics.HSGuadY;
+                coeffx = ConstantsForGraphics.HSQuadX;
+                coeffy = ConstantsForGraphics.HSQuadY;
             }
             if(type == TypeFilter.Gauss)
             {
