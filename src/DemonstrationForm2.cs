@@ -50,7 +50,6 @@ namespace Spectral_Filtration
             // This handler rebuilds the filtered beam from scratch on every repaint: a new
             // ImageProcessor is loaded, transformed, windowed and inverse-transformed, so dragging
             // the slider and then repainting redoes the whole pipeline.
-            int q = ConstantsForGraphics.point;     //Дополнительная переменная
             ImageProcessor Obj = new ImageProcessor();  //Ссылка на объект типа ImageProcessor
             if (Noise.CheckState == CheckState.Checked)
                 Obj.LoadGauss(ImageProcessor.NOISE);    //Сигнальное изображение с шумом
@@ -59,7 +58,7 @@ namespace Spectral_Filtration
             // Filter size is trackBar1.Value scaled by pace and divided by
             // ConstantsForGraphics.point; integer division truncates, e.g. Value 121, pace 2,
             // point 4 gives 60.
-            Obj.Make_Window(ImageProcessor.QUAD,trackBar1.Value * Obj.pace /q); //Создание фильтра на спектральном изображении
+            Obj.Make_Window(ImageProcessor.QUAD,trackBar1.Value * Obj.pace / ConstantsForGraphics.point); //Создание фильтра на спектральном изображении
             Obj.FFT(ImageProcessor.INVERSE);    //Выполнение обратного преобразования Фурье (обратное преобразование)
             // Writes the shared profile vector that panel_PieNoiseReIm_Paint draws, so the noisy
             // reconstructed profile is only current after this panel has painted.
